@@ -25,6 +25,12 @@ namespace UnityEngineProxy.Tests
             NativeStandIn.StandIn_ReturnOnNextCall(GCHandledObjects.ObjectToGCHandleRetain(result));
         }
 
+        // The integer argument at index in a recorded line Name(arg, arg, ...).
+        private static long ArgumentOf(string line, int index)
+        {
+            return long.Parse(line.Substring(line.IndexOf('(') + 1).TrimEnd(')').Split(", ")[index]);
+        }
+
         [Fact]
         public void AudioFilterSetterReachesTheNativeSideWithPointerAndValue()
         {
@@ -95,7 +101,7 @@ namespace UnityEngineProxy.Tests
             Assert.Equal(2, InternalCalls.Physics2D_CUSTOM_INTERNAL_CALL_CircleCastNonAlloc((IntPtr)0x10, 0.5f, (IntPtr)0x20, results, 9f, 3, -1f, 1f));
             var line = NativeStandIn.LastCall();
             Assert.Matches($@"^Physics2D_CUSTOM_INTERNAL_CALL_CircleCastNonAlloc\(16, 0.5, 32, {Handle}, 9, 3, -1, 1\)$", line);
-            Assert.Same(results, GCHandledObjects.GCHandleToPinnedArrayObject(long.Parse(line.Split(", ")[3])));
+            Assert.Same(results, GCHandledObjects.GCHandleToPinnedArrayObject(ArgumentOf(line, 3)));
         }
 
         [Fact]
@@ -126,7 +132,7 @@ namespace UnityEngineProxy.Tests
 
             var line = NativeStandIn.LastCall();
             Assert.Matches($@"^CommandBuffer_CUSTOM_SetGlobalFloatArray\({Handle}, 3, {Handle}\)$", line);
-            Assert.Same(values, GCHandledObjects.GCHandleToPinnedArrayObject(long.Parse(line.TrimEnd(')').Split(", ")[2])));
+            Assert.Same(values, GCHandledObjects.GCHandleToPinnedArrayObject(ArgumentOf(line, 2)));
         }
 
         [Fact]
