@@ -20,20 +20,20 @@ namespace UnityEngineProxy
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
 			// This must start at zero. The check below treats any nonzero value as an exception
 			// handle to unwrap.
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.AnimationCurve_CUSTOM_SmoothTangents(num, index, weight, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.AnimationCurve_CUSTOM_SmoothTangents(num, index, weight, out exceptionHandle);
 			// The release happens before the error check, so self's handle is freed whether or not
 			// the native side reports an exception.
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
 				// The out handle refers to an exception object created across the boundary. The
 				// cast assumes the native side only ever stores an Exception there.
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
 				// The exception handle is freed before throwing. The local ex still holds the
 				// object, so freeing first does not lose it, and the throw leaves no handle
 				// behind.
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -41,13 +41,13 @@ namespace UnityEngineProxy
 		public static void CommandBuffer_CUSTOM_SetGlobalFloat(object self, int nameID, float paramValue)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalFloat(num, nameID, paramValue, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalFloat(num, nameID, paramValue, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -59,13 +59,13 @@ namespace UnityEngineProxy
 		public static void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetVector(object self, int nameID, IntPtr paramValue)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetVector(num, nameID, paramValue, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetVector(num, nameID, paramValue, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -73,13 +73,13 @@ namespace UnityEngineProxy
 		public static void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetColor(object self, int nameID, IntPtr paramValue)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetColor(num, nameID, paramValue, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetColor(num, nameID, paramValue, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -87,13 +87,13 @@ namespace UnityEngineProxy
 		public static void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetMatrix(object self, int nameID, IntPtr paramValue)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetMatrix(num, nameID, paramValue, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_SetMatrix(num, nameID, paramValue, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -101,17 +101,17 @@ namespace UnityEngineProxy
 		public static void MaterialPropertyBlock_CUSTOM_SetTexture(object self, int nameID, object paramValue)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
+			long exceptionHandle = 0L;
 			// A UnityEngine.Object argument is passed as its m_CachedPtr rather than through a
 			// handle. A null reference becomes IntPtr.Zero, and the native side receives that as
 			// the texture value. A non-null object is passed with whatever its cached pointer
 			// currently holds.
-			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetTexture(num, nameID, (paramValue == null) ? IntPtr.Zero : ((Object)paramValue).m_CachedPtr, out constructionExceptionHandle);
+			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetTexture(num, nameID, (paramValue == null) ? IntPtr.Zero : ((Object)paramValue).m_CachedPtr, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -124,13 +124,13 @@ namespace UnityEngineProxy
 		public static void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_GetVector(object self, int nameID, IntPtr paramValue)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_GetVector(num, nameID, paramValue, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_GetVector(num, nameID, paramValue, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -138,13 +138,13 @@ namespace UnityEngineProxy
 		public static void MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_GetMatrix(object self, int nameID, IntPtr paramValue)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_GetMatrix(num, nameID, paramValue, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_INTERNAL_CALL_GetMatrix(num, nameID, paramValue, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -156,13 +156,13 @@ namespace UnityEngineProxy
 		public static void AnimationCurve_CUSTOM_INTERNAL_CALL_GetKey_Internal(object self, int index, IntPtr paramValue)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.AnimationCurve_CUSTOM_INTERNAL_CALL_GetKey_Internal(num, index, paramValue, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.AnimationCurve_CUSTOM_INTERNAL_CALL_GetKey_Internal(num, index, paramValue, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -174,13 +174,13 @@ namespace UnityEngineProxy
 		public static void GUIStyle_CUSTOM_INTERNAL_CALL_GetStyleStatePtr(object self, int idx, IntPtr paramValue)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_GetStyleStatePtr(num, idx, paramValue, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_GetStyleStatePtr(num, idx, paramValue, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -192,13 +192,13 @@ namespace UnityEngineProxy
 		public static void GUIStyle_CUSTOM_AssignStyleState(object self, int idx, IntPtr srcStyleState)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.GUIStyle_CUSTOM_AssignStyleState(num, idx, srcStyleState, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.GUIStyle_CUSTOM_AssignStyleState(num, idx, srcStyleState, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -206,13 +206,13 @@ namespace UnityEngineProxy
 		public static void GUIStyle_CUSTOM_INTERNAL_CALL_GetRectOffsetPtr(object self, int idx, IntPtr paramValue)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_GetRectOffsetPtr(num, idx, paramValue, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_GetRectOffsetPtr(num, idx, paramValue, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -220,13 +220,13 @@ namespace UnityEngineProxy
 		public static void GUIStyle_CUSTOM_AssignRectOffset(object self, int idx, IntPtr srcRectOffset)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.GUIStyle_CUSTOM_AssignRectOffset(num, idx, srcRectOffset, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.GUIStyle_CUSTOM_AssignRectOffset(num, idx, srcRectOffset, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -234,13 +234,13 @@ namespace UnityEngineProxy
 		public static void CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalVector(object self, int nameID, IntPtr paramValue)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalVector(num, nameID, paramValue, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalVector(num, nameID, paramValue, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -248,13 +248,13 @@ namespace UnityEngineProxy
 		public static void CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalColor(object self, int nameID, IntPtr paramValue)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalColor(num, nameID, paramValue, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalColor(num, nameID, paramValue, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -262,13 +262,13 @@ namespace UnityEngineProxy
 		public static void CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalMatrix(object self, int nameID, IntPtr paramValue)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalMatrix(num, nameID, paramValue, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalMatrix(num, nameID, paramValue, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -280,13 +280,13 @@ namespace UnityEngineProxy
 		public static void CommandBuffer_CUSTOM_SetGlobalTexture_Impl(object self, int nameID, IntPtr rt)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalTexture_Impl(num, nameID, rt, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalTexture_Impl(num, nameID, rt, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -299,16 +299,16 @@ namespace UnityEngineProxy
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
 			long num2 = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetBuffer(num, nameID, num2, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetBuffer(num, nameID, num2, out exceptionHandle);
 			// Both handles are released after the call and before the error check, in the same
 			// order they were taken. A reported error therefore still frees both.
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
 			GCHandledObjects.FreeRetainedGCHandledObject(num2);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -316,15 +316,15 @@ namespace UnityEngineProxy
 		public static void MaterialPropertyBlock_CUSTOM_SetFloatArrayImpl(object self, int nameID, object values)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
+			long exceptionHandle = 0L;
 			// The array is converted to a handle inline in the argument list. It is not one of the
 			// retained handles released below.
-			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetFloatArrayImpl(num, nameID, GCHandledObjects.ArrayToGCHandle(values), out constructionExceptionHandle);
+			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetFloatArrayImpl(num, nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -332,13 +332,13 @@ namespace UnityEngineProxy
 		public static void MaterialPropertyBlock_CUSTOM_SetVectorArrayImpl(object self, int nameID, object values)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetVectorArrayImpl(num, nameID, GCHandledObjects.ArrayToGCHandle(values), out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetVectorArrayImpl(num, nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -346,13 +346,13 @@ namespace UnityEngineProxy
 		public static void MaterialPropertyBlock_CUSTOM_SetMatrixArrayImpl(object self, int nameID, object values)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetMatrixArrayImpl(num, nameID, GCHandledObjects.ArrayToGCHandle(values), out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetMatrixArrayImpl(num, nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -360,13 +360,13 @@ namespace UnityEngineProxy
 		public static void CommandBuffer_CUSTOM_SetGlobalFloatArray(object self, int nameID, object values)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalFloatArray(num, nameID, GCHandledObjects.ArrayToGCHandle(values), out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalFloatArray(num, nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -374,13 +374,13 @@ namespace UnityEngineProxy
 		public static void CommandBuffer_CUSTOM_SetGlobalVectorArray(object self, int nameID, object values)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalVectorArray(num, nameID, GCHandledObjects.ArrayToGCHandle(values), out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalVectorArray(num, nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -388,13 +388,13 @@ namespace UnityEngineProxy
 		public static void CommandBuffer_CUSTOM_SetGlobalMatrixArray(object self, int nameID, object values)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalMatrixArray(num, nameID, GCHandledObjects.ArrayToGCHandle(values), out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalMatrixArray(num, nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -405,14 +405,14 @@ namespace UnityEngineProxy
 			// The buffer goes through the same retain-and-release path as self, so a null buffer
 			// is handed to ObjectToGCHandleRetain as is.
 			long num2 = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalBuffer(num, nameID, num2, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalBuffer(num, nameID, num2, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
 			GCHandledObjects.FreeRetainedGCHandledObject(num2);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -420,15 +420,15 @@ namespace UnityEngineProxy
 		public static float MaterialPropertyBlock_CUSTOM_GetFloat(object self, int nameID)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
+			long exceptionHandle = 0L;
 			// The return value is read before the error check. If an exception is reported, that
 			// value is discarded and the exception is thrown instead.
-			float result = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetFloat(num, nameID, out constructionExceptionHandle);
+			float result = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetFloat(num, nameID, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return result;
@@ -437,16 +437,16 @@ namespace UnityEngineProxy
 		public static object MaterialPropertyBlock_CUSTOM_GetFloatArray(object self, int nameID)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
+			long exceptionHandle = 0L;
 			// The native side returns a handle to the array, not the array itself. It is converted
 			// only after the error check, so a failed call never touches a possibly invalid
 			// handle.
-			long result = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetFloatArray(num, nameID, out constructionExceptionHandle);
+			long result = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetFloatArray(num, nameID, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			// The returned handle is turned back into an array object through the pinned-array
@@ -457,13 +457,13 @@ namespace UnityEngineProxy
 		public static object MaterialPropertyBlock_CUSTOM_GetVectorArray(object self, int nameID)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			long result = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetVectorArray(num, nameID, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			long result = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetVectorArray(num, nameID, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return GCHandledObjects.GCHandleToPinnedArrayObject(result);
@@ -472,13 +472,13 @@ namespace UnityEngineProxy
 		public static object MaterialPropertyBlock_CUSTOM_GetMatrixArray(object self, int nameID)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			long result = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetMatrixArray(num, nameID, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			long result = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetMatrixArray(num, nameID, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return GCHandledObjects.GCHandleToPinnedArrayObject(result);
@@ -487,13 +487,13 @@ namespace UnityEngineProxy
 		public static object MaterialPropertyBlock_CUSTOM_GetTexture(object self, int nameID)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(self);
-			long constructionExceptionHandle = 0L;
-			long result = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetTexture(num, nameID, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			long result = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetTexture(num, nameID, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			// The texture comes back as a handle and is resolved with GCHandleToObject. Unlike the
@@ -508,13 +508,13 @@ namespace UnityEngineProxy
 		public static void Graphics_CUSTOM_Internal_DrawMeshMatrix(IntPtr arguments, object properties, object material, object mesh, object camera)
 		{
 			long num = GCHandledObjects.ObjectToGCHandleRetain(properties);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_DrawMeshMatrix(arguments, num, (material == null) ? IntPtr.Zero : ((Object)material).m_CachedPtr, (mesh == null) ? IntPtr.Zero : ((Object)mesh).m_CachedPtr, (camera == null) ? IntPtr.Zero : ((Object)camera).m_CachedPtr, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_DrawMeshMatrix(arguments, num, (material == null) ? IntPtr.Zero : ((Object)material).m_CachedPtr, (mesh == null) ? IntPtr.Zero : ((Object)mesh).m_CachedPtr, (camera == null) ? IntPtr.Zero : ((Object)camera).m_CachedPtr, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -526,12 +526,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void Graphics_CUSTOM_INTERNAL_CALL_Internal_DrawMeshNow1(object mesh, IntPtr position, IntPtr rotation, int materialIndex)
 		{
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.Graphics_CUSTOM_INTERNAL_CALL_Internal_DrawMeshNow1((mesh == null) ? IntPtr.Zero : ((Object)mesh).m_CachedPtr, position, rotation, materialIndex, out constructionExceptionHandle);
-			if (constructionExceptionHandle != 0L)
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Graphics_CUSTOM_INTERNAL_CALL_Internal_DrawMeshNow1((mesh == null) ? IntPtr.Zero : ((Object)mesh).m_CachedPtr, position, rotation, materialIndex, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -542,24 +542,24 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void Rigidbody_CUSTOM_INTERNAL_CALL_AddForceAtPosition(object self, IntPtr force, IntPtr position, int mode)
 		{
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_AddForceAtPosition((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, force, position, mode, out constructionExceptionHandle);
-			if (constructionExceptionHandle != 0L)
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_AddForceAtPosition((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, force, position, mode, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
 
 		public static void Rigidbody2D_CUSTOM_INTERNAL_CALL_AddForceAtPosition(object self, IntPtr force, IntPtr position, int mode)
 		{
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_AddForceAtPosition((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, force, position, mode, out constructionExceptionHandle);
-			if (constructionExceptionHandle != 0L)
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_AddForceAtPosition((self == null) ? IntPtr.Zero : ((Object)self).m_CachedPtr, force, position, mode, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -570,12 +570,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void Graphics_CUSTOM_DrawProcedural(int topology, int vertexCount, int instanceCount)
 		{
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.Graphics_CUSTOM_DrawProcedural(topology, vertexCount, instanceCount, out constructionExceptionHandle);
-			if (constructionExceptionHandle != 0L)
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Graphics_CUSTOM_DrawProcedural(topology, vertexCount, instanceCount, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -585,13 +585,13 @@ namespace UnityEngineProxy
 			// The argument buffer is passed by handle, not by cached pointer. It is released after
 			// the call, before any error is rethrown.
 			long num = GCHandledObjects.ObjectToGCHandleRetain(bufferWithArgs);
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.Graphics_CUSTOM_DrawProceduralIndirect(topology, num, argsOffset, out constructionExceptionHandle);
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Graphics_CUSTOM_DrawProceduralIndirect(topology, num, argsOffset, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -602,15 +602,15 @@ namespace UnityEngineProxy
 			// pointer, and matrices goes as an array handle built inline, so only num is released
 			// below.
 			long num = GCHandledObjects.ObjectToGCHandleRetain(properties);
-			long constructionExceptionHandle = 0L;
+			long exceptionHandle = 0L;
 			// count is forwarded separately from the matrices array. This method does not check
 			// that the two agree.
-			InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_DrawMeshInstanced((mesh == null) ? IntPtr.Zero : ((Object)mesh).m_CachedPtr, submeshIndex, (material == null) ? IntPtr.Zero : ((Object)material).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(matrices), count, num, castShadows, receiveShadows, layer, (camera == null) ? IntPtr.Zero : ((Object)camera).m_CachedPtr, out constructionExceptionHandle);
+			InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_DrawMeshInstanced((mesh == null) ? IntPtr.Zero : ((Object)mesh).m_CachedPtr, submeshIndex, (material == null) ? IntPtr.Zero : ((Object)material).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(matrices), count, num, castShadows, receiveShadows, layer, (camera == null) ? IntPtr.Zero : ((Object)camera).m_CachedPtr, out exceptionHandle);
 			GCHandledObjects.FreeRetainedGCHandledObject(num);
-			if (constructionExceptionHandle != 0L)
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -621,12 +621,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void Graphics_CUSTOM_Internal_BlitMaterial(object source, object dest, object mat, int pass, bool setRT)
 		{
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_BlitMaterial((source == null) ? IntPtr.Zero : ((Object)source).m_CachedPtr, (dest == null) ? IntPtr.Zero : ((Object)dest).m_CachedPtr, (mat == null) ? IntPtr.Zero : ((Object)mat).m_CachedPtr, pass, setRT, out constructionExceptionHandle);
-			if (constructionExceptionHandle != 0L)
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_BlitMaterial((source == null) ? IntPtr.Zero : ((Object)source).m_CachedPtr, (dest == null) ? IntPtr.Zero : ((Object)dest).m_CachedPtr, (mat == null) ? IntPtr.Zero : ((Object)mat).m_CachedPtr, pass, setRT, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -637,12 +637,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void Graphics_CUSTOM_Internal_BlitMultiTap(object source, object dest, object mat, object offsets)
 		{
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_BlitMultiTap((source == null) ? IntPtr.Zero : ((Object)source).m_CachedPtr, (dest == null) ? IntPtr.Zero : ((Object)dest).m_CachedPtr, (mat == null) ? IntPtr.Zero : ((Object)mat).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(offsets), out constructionExceptionHandle);
-			if (constructionExceptionHandle != 0L)
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_BlitMultiTap((source == null) ? IntPtr.Zero : ((Object)source).m_CachedPtr, (dest == null) ? IntPtr.Zero : ((Object)dest).m_CachedPtr, (mat == null) ? IntPtr.Zero : ((Object)mat).m_CachedPtr, GCHandledObjects.ArrayToGCHandle(offsets), out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -653,12 +653,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void Graphics_CUSTOM_CopyTexture_Slice(object src, int srcElement, int srcMip, object dst, int dstElement, int dstMip)
 		{
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.Graphics_CUSTOM_CopyTexture_Slice((src == null) ? IntPtr.Zero : ((Object)src).m_CachedPtr, srcElement, srcMip, (dst == null) ? IntPtr.Zero : ((Object)dst).m_CachedPtr, dstElement, dstMip, out constructionExceptionHandle);
-			if (constructionExceptionHandle != 0L)
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Graphics_CUSTOM_CopyTexture_Slice((src == null) ? IntPtr.Zero : ((Object)src).m_CachedPtr, srcElement, srcMip, (dst == null) ? IntPtr.Zero : ((Object)dst).m_CachedPtr, dstElement, dstMip, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -670,12 +670,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void Graphics_CUSTOM_CopyTexture_Region(object src, int srcElement, int srcMip, int srcX, int srcY, int srcWidth, int srcHeight, object dst, int dstElement, int dstMip, int dstX, int dstY)
 		{
-			long constructionExceptionHandle = 0L;
-			InternalCalls.PInvokeCalls.Graphics_CUSTOM_CopyTexture_Region((src == null) ? IntPtr.Zero : ((Object)src).m_CachedPtr, srcElement, srcMip, srcX, srcY, srcWidth, srcHeight, (dst == null) ? IntPtr.Zero : ((Object)dst).m_CachedPtr, dstElement, dstMip, dstX, dstY, out constructionExceptionHandle);
-			if (constructionExceptionHandle != 0L)
+			long exceptionHandle = 0L;
+			InternalCalls.PInvokeCalls.Graphics_CUSTOM_CopyTexture_Region((src == null) ? IntPtr.Zero : ((Object)src).m_CachedPtr, srcElement, srcMip, srcX, srcY, srcWidth, srcHeight, (dst == null) ? IntPtr.Zero : ((Object)dst).m_CachedPtr, dstElement, dstMip, dstX, dstY, out exceptionHandle);
+			if (exceptionHandle != 0L)
 			{
-				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(constructionExceptionHandle);
-				GCHandledObjects.FreeRetainedGCHandledObject(constructionExceptionHandle);
+				Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+				GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
